@@ -48,7 +48,7 @@ namespace RTF_Parsing.Tests {
         public void KeywordsMatchWholeWordsAndTextStaysAsTyped() {
             using (var form = new Form1()) {
                 var editor = Editor(form);
-                const string text = "integer print intж int\n/* \\ { } \" комментарий */";
+                const string text = "integer print intж Int int\n/* \\ { } \" комментарий */";
                 editor.Text = text;
                 Assert.Equal(text, editor.Text);
                 Assert.Equal(editor.ForeColor, ColorAt(editor, 0, text.IndexOf(" int\n")));
